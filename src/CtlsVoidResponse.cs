@@ -1,0 +1,1253 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections.Generic;
+using System.Collections;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+namespace IO.Swagger.Model
+{ 
+    /// <summary>
+    /// InformacionDeRespuestaAnulacionBancaria
+    /// </summary>
+    [DataContract]
+    public class CtlsVoidResponse : IEquatable<CtlsVoidResponse>, IValidatableObject
+    {
+        
+        /// <summary>
+        /// Defines TransactionResponseType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum TransactionResponseTypeEnum
+        {
+            
+            /// <summary>
+            /// Enum CtlsVoid for value: CtlsVoid
+            /// </summary>
+            [EnumMember(Value = "CtlsVoid")]
+            CtlsVoid = 1
+        }
+
+        /// <summary>
+        /// Gets or Sets TransactionResponseType
+        /// </summary>
+        [DataMember(Name="TransactionResponseType", EmitDefaultValue=false)]
+        public TransactionResponseTypeEnum? TransactionResponseType { get; set; }
+        /// <summary>
+        /// Defines CardType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum CardTypeEnum
+        {
+            
+            /// <summary>
+            /// Enum C for value: C
+            /// </summary>
+            [EnumMember(Value = "C")]
+            C = 1,
+            
+            /// <summary>
+            /// Enum D for value: D
+            /// </summary>
+            [EnumMember(Value = "D")]
+            D = 2,
+            
+            /// <summary>
+            /// Enum P for value: P
+            /// </summary>
+            [EnumMember(Value = "P")]
+            P = 3,
+            
+            /// <summary>
+            /// Enum T for value: T
+            /// </summary>
+            [EnumMember(Value = "T")]
+            T = 4,
+            
+            /// <summary>
+            /// Enum U for value: U
+            /// </summary>
+            [EnumMember(Value = "U")]
+            U = 5
+        }
+
+        /// <summary>
+        /// Gets or Sets CardType
+        /// </summary>
+        [DataMember(Name="CardType", EmitDefaultValue=false)]
+        public CardTypeEnum? CardType { get; set; }
+        /// <summary>
+        /// Defines CardTypeDescription
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum CardTypeDescriptionEnum
+        {
+            
+            /// <summary>
+            /// Enum Credit for value: Credit
+            /// </summary>
+            [EnumMember(Value = "Credit")]
+            Credit = 1,
+            
+            /// <summary>
+            /// Enum Debit for value: Debit
+            /// </summary>
+            [EnumMember(Value = "Debit")]
+            Debit = 2,
+            
+            /// <summary>
+            /// Enum Points for value: Points
+            /// </summary>
+            [EnumMember(Value = "Points")]
+            Points = 3,
+            
+            /// <summary>
+            /// Enum TaxFree for value: Tax Free
+            /// </summary>
+            [EnumMember(Value = "Tax Free")]
+            TaxFree = 4,
+            
+            /// <summary>
+            /// Enum Unknown for value: Unknown
+            /// </summary>
+            [EnumMember(Value = "Unknown")]
+            Unknown = 5
+        }
+
+        /// <summary>
+        /// Gets or Sets CardTypeDescription
+        /// </summary>
+        [DataMember(Name="CardTypeDescription", EmitDefaultValue=false)]
+        public CardTypeDescriptionEnum? CardTypeDescription { get; set; }
+        /// <summary>
+        /// Defines MerchantPaymentMethodSupportsCashback
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum MerchantPaymentMethodSupportsCashbackEnum
+        {
+            
+            /// <summary>
+            /// Enum _0 for value: 0
+            /// </summary>
+            [EnumMember(Value = "0")]
+            _0 = 1,
+            
+            /// <summary>
+            /// Enum _1 for value: 1
+            /// </summary>
+            [EnumMember(Value = "1")]
+            _1 = 2
+        }
+
+        /// <summary>
+        /// Gets or Sets MerchantPaymentMethodSupportsCashback
+        /// </summary>
+        [DataMember(Name="MerchantPaymentMethodSupportsCashback", EmitDefaultValue=false)]
+        public MerchantPaymentMethodSupportsCashbackEnum? MerchantPaymentMethodSupportsCashback { get; set; }
+        /// <summary>
+        /// Defines CardInputMode
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum CardInputModeEnum
+        {
+            
+            /// <summary>
+            /// Enum L for value: L
+            /// </summary>
+            [EnumMember(Value = "L")]
+            L = 1
+        }
+
+        /// <summary>
+        /// Gets or Sets CardInputMode
+        /// </summary>
+        [DataMember(Name="CardInputMode", EmitDefaultValue=false)]
+        public CardInputModeEnum? CardInputMode { get; set; }
+        /// <summary>
+        /// Defines CardInputModeDescription
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum CardInputModeDescriptionEnum
+        {
+            
+            /// <summary>
+            /// Enum CONTACTLESS for value: CONTACTLESS
+            /// </summary>
+            [EnumMember(Value = "CONTACTLESS")]
+            CONTACTLESS = 1
+        }
+
+        /// <summary>
+        /// Gets or Sets CardInputModeDescription
+        /// </summary>
+        [DataMember(Name="CardInputModeDescription", EmitDefaultValue=false)]
+        public CardInputModeDescriptionEnum? CardInputModeDescription { get; set; }
+        /// <summary>
+        /// Defines AccountTypeDescription
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum AccountTypeDescriptionEnum
+        {
+            
+            /// <summary>
+            /// Enum Cajadeahorroenpesos for value: Caja de ahorro en pesos
+            /// </summary>
+            [EnumMember(Value = "Caja de ahorro en pesos")]
+            Cajadeahorroenpesos = 1,
+            
+            /// <summary>
+            /// Enum Cuentacorrienteenpesos for value: Cuenta corriente en pesos
+            /// </summary>
+            [EnumMember(Value = "Cuenta corriente en pesos")]
+            Cuentacorrienteenpesos = 2,
+            
+            /// <summary>
+            /// Enum Cajadeahorroendolares for value: Caja de ahorro en dolares
+            /// </summary>
+            [EnumMember(Value = "Caja de ahorro en dolares")]
+            Cajadeahorroendolares = 3,
+            
+            /// <summary>
+            /// Enum Cuentacorrienteendolares for value: Cuenta corriente en dolares
+            /// </summary>
+            [EnumMember(Value = "Cuenta corriente en dolares")]
+            Cuentacorrienteendolares = 4
+        }
+
+        /// <summary>
+        /// Gets or Sets AccountTypeDescription
+        /// </summary>
+        [DataMember(Name="AccountTypeDescription", EmitDefaultValue=false)]
+        public AccountTypeDescriptionEnum? AccountTypeDescription { get; set; }
+        /// <summary>
+        /// Defines PhoneCompanyIdentification
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum PhoneCompanyIdentificationEnum
+        {
+            
+            /// <summary>
+            /// Enum C for value: C
+            /// </summary>
+            [EnumMember(Value = "C")]
+            C = 1,
+            
+            /// <summary>
+            /// Enum M for value: M
+            /// </summary>
+            [EnumMember(Value = "M")]
+            M = 2,
+            
+            /// <summary>
+            /// Enum P for value: P
+            /// </summary>
+            [EnumMember(Value = "P")]
+            P = 3,
+            
+            /// <summary>
+            /// Enum MP for value: MP
+            /// </summary>
+            [EnumMember(Value = "MP")]
+            MP = 4,
+            
+            /// <summary>
+            /// Enum GDT for value: GDT
+            /// </summary>
+            [EnumMember(Value = "GDT")]
+            GDT = 5
+        }
+
+        /// <summary>
+        /// Gets or Sets PhoneCompanyIdentification
+        /// </summary>
+        [DataMember(Name="PhoneCompanyIdentification", EmitDefaultValue=false)]
+        public PhoneCompanyIdentificationEnum? PhoneCompanyIdentification { get; set; }
+        /// <summary>
+        /// Defines PhoneCompanyDescription
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum PhoneCompanyDescriptionEnum
+        {
+            
+            /// <summary>
+            /// Enum Claro for value: Claro
+            /// </summary>
+            [EnumMember(Value = "Claro")]
+            Claro = 1,
+            
+            /// <summary>
+            /// Enum Movistar for value: Movistar
+            /// </summary>
+            [EnumMember(Value = "Movistar")]
+            Movistar = 2,
+            
+            /// <summary>
+            /// Enum Personal for value: Personal
+            /// </summary>
+            [EnumMember(Value = "Personal")]
+            Personal = 3,
+            
+            /// <summary>
+            /// Enum MovilPark for value: MovilPark
+            /// </summary>
+            [EnumMember(Value = "MovilPark")]
+            MovilPark = 4,
+            
+            /// <summary>
+            /// Enum GranDT for value: Gran DT
+            /// </summary>
+            [EnumMember(Value = "Gran DT")]
+            GranDT = 5
+        }
+
+        /// <summary>
+        /// Gets or Sets PhoneCompanyDescription
+        /// </summary>
+        [DataMember(Name="PhoneCompanyDescription", EmitDefaultValue=false)]
+        public PhoneCompanyDescriptionEnum? PhoneCompanyDescription { get; set; }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CtlsVoidResponse" /> class.
+        /// </summary>
+        /// <param name="resultCode">ResultCode.</param>
+        /// <param name="resultMessage">ResultMessage.</param>
+        /// <param name="hostResultCode">HostResultCode.</param>
+        /// <param name="hostResultMessage">HostResultMessage.</param>
+        /// <param name="transactionResponseType">TransactionResponseType.</param>
+        /// <param name="session">Session.</param>
+        /// <param name="transactionDate">TransactionDate.</param>
+        /// <param name="transactionTime">TransactionTime.</param>
+        /// <param name="cardType">CardType.</param>
+        /// <param name="cardTypeDescription">CardTypeDescription.</param>
+        /// <param name="paymentMethodDescription">PaymentMethodDescription.</param>
+        /// <param name="merchantPaymentMethodID">MerchantPaymentMethodID.</param>
+        /// <param name="merchantPaymentMethodType">MerchantPaymentMethodType.</param>
+        /// <param name="merchantPaymentMethodSupportsCashback">MerchantPaymentMethodSupportsCashback.</param>
+        /// <param name="cardNumber">CardNumber.</param>
+        /// <param name="cardInputMode">CardInputMode.</param>
+        /// <param name="cardInputModeDescription">CardInputModeDescription.</param>
+        /// <param name="hostAuthorizationCode">HostAuthorizationCode.</param>
+        /// <param name="hostTicketNumber">HostTicketNumber.</param>
+        /// <param name="transactionCurrencySymbol">TransactionCurrencySymbol.</param>
+        /// <param name="transactionAmount">TransactionAmount.</param>
+        /// <param name="accountType">AccountType.</param>
+        /// <param name="accountTypeDescription">AccountTypeDescription.</param>
+        /// <param name="transactionFacilitiesType">TransactionFacilitiesType.</param>
+        /// <param name="transactionInstallments">TransactionInstallments.</param>
+        /// <param name="hostMerchantIdentification">HostMerchantIdentification.</param>
+        /// <param name="hostTerminalIdentification">HostTerminalIdentification.</param>
+        /// <param name="terminalIdentification">TerminalIdentification.</param>
+        /// <param name="originalTicketNumber">OriginalTicketNumber.</param>
+        /// <param name="transactionCashbackAmount">TransactionCashbackAmount.</param>
+        /// <param name="originalDate">OriginalDate.</param>
+        /// <param name="receiptNumber">ReceiptNumber.</param>
+        /// <param name="hostIdentification">HostIdentification.</param>
+        /// <param name="hostBatchNumber">HostBatchNumber.</param>
+        /// <param name="phoneCompanyIdentification">PhoneCompanyIdentification.</param>
+        /// <param name="phoneCompanyDescription">PhoneCompanyDescription.</param>
+        /// <param name="customerPhone">CustomerPhone.</param>
+        /// <param name="operationCode">OperationCode.</param>
+        /// <param name="issuerEntity">IssuerEntity.</param>
+        /// <param name="lastContractVersionAvailable">LastContractVersionAvailable.</param>
+        /// <param name="contractVersion">ContractVersion.</param>
+        /// <param name="responseActions">ResponseActions.</param>
+        /// <param name="transactionPromotionalMessage">TransactionPromotionalMessage.</param>
+        public CtlsVoidResponse(int? resultCode = default(int?), string resultMessage = default(string), int? hostResultCode = default(int?), string hostResultMessage = default(string), TransactionResponseTypeEnum? transactionResponseType = default(TransactionResponseTypeEnum?), int? session = default(int?), string transactionDate = default(string), string transactionTime = default(string), CardTypeEnum? cardType = default(CardTypeEnum?), CardTypeDescriptionEnum? cardTypeDescription = default(CardTypeDescriptionEnum?), string paymentMethodDescription = default(string), string merchantPaymentMethodID = default(string), string merchantPaymentMethodType = default(string), MerchantPaymentMethodSupportsCashbackEnum? merchantPaymentMethodSupportsCashback = default(MerchantPaymentMethodSupportsCashbackEnum?), string cardNumber = default(string), CardInputModeEnum? cardInputMode = default(CardInputModeEnum?), CardInputModeDescriptionEnum? cardInputModeDescription = default(CardInputModeDescriptionEnum?), string hostAuthorizationCode = default(string), int? hostTicketNumber = default(int?), string transactionCurrencySymbol = default(string), decimal? transactionAmount = default(decimal?), int? accountType = default(int?), AccountTypeDescriptionEnum? accountTypeDescription = default(AccountTypeDescriptionEnum?), string transactionFacilitiesType = default(string), int? transactionInstallments = default(int?), string hostMerchantIdentification = default(string), string hostTerminalIdentification = default(string), string terminalIdentification = default(string), int? originalTicketNumber = default(int?), decimal? transactionCashbackAmount = default(decimal?), string originalDate = default(string), string receiptNumber = default(string), int? hostIdentification = default(int?), int? hostBatchNumber = default(int?), PhoneCompanyIdentificationEnum? phoneCompanyIdentification = default(PhoneCompanyIdentificationEnum?), PhoneCompanyDescriptionEnum? phoneCompanyDescription = default(PhoneCompanyDescriptionEnum?), int? customerPhone = default(int?), int? operationCode = default(int?), int? issuerEntity = default(int?), string lastContractVersionAvailable = default(string), string contractVersion = default(string), string responseActions = default(string), List<RedemptionResponseTransactionPromotionalMessage> transactionPromotionalMessage = default(List<RedemptionResponseTransactionPromotionalMessage>))
+        {
+            // Every parameter defaults to null, so new CtlsVoidResponse() gives an instance with
+            // all fields null. No validation runs here, and out-of-range values are stored as
+            // given. They are reported only when Validate is enumerated.
+            this.ResultCode = resultCode;
+            this.ResultMessage = resultMessage;
+            this.HostResultCode = hostResultCode;
+            this.HostResultMessage = hostResultMessage;
+            this.TransactionResponseType = transactionResponseType;
+            this.Session = session;
+            this.TransactionDate = transactionDate;
+            this.TransactionTime = transactionTime;
+            this.CardType = cardType;
+            this.CardTypeDescription = cardTypeDescription;
+            this.PaymentMethodDescription = paymentMethodDescription;
+            this.MerchantPaymentMethodID = merchantPaymentMethodID;
+            this.MerchantPaymentMethodType = merchantPaymentMethodType;
+            // Enum members start at 1, so the wire value "0" maps to _0 with numeric value 1, and
+            // "1" maps to _1 with numeric value 2. Casting this enum to int gives that numeric
+            // value, not the wire digit.
+            this.MerchantPaymentMethodSupportsCashback = merchantPaymentMethodSupportsCashback;
+            this.CardNumber = cardNumber;
+            this.CardInputMode = cardInputMode;
+            this.CardInputModeDescription = cardInputModeDescription;
+            this.HostAuthorizationCode = hostAuthorizationCode;
+            this.HostTicketNumber = hostTicketNumber;
+            this.TransactionCurrencySymbol = transactionCurrencySymbol;
+            this.TransactionAmount = transactionAmount;
+            this.AccountType = accountType;
+            this.AccountTypeDescription = accountTypeDescription;
+            this.TransactionFacilitiesType = transactionFacilitiesType;
+            this.TransactionInstallments = transactionInstallments;
+            this.HostMerchantIdentification = hostMerchantIdentification;
+            this.HostTerminalIdentification = hostTerminalIdentification;
+            this.TerminalIdentification = terminalIdentification;
+            this.OriginalTicketNumber = originalTicketNumber;
+            this.TransactionCashbackAmount = transactionCashbackAmount;
+            this.OriginalDate = originalDate;
+            this.ReceiptNumber = receiptNumber;
+            this.HostIdentification = hostIdentification;
+            this.HostBatchNumber = hostBatchNumber;
+            this.PhoneCompanyIdentification = phoneCompanyIdentification;
+            this.PhoneCompanyDescription = phoneCompanyDescription;
+            this.CustomerPhone = customerPhone;
+            this.OperationCode = operationCode;
+            this.IssuerEntity = issuerEntity;
+            this.LastContractVersionAvailable = lastContractVersionAvailable;
+            this.ContractVersion = contractVersion;
+            this.ResponseActions = responseActions;
+            // The caller's list reference is stored, not copied. Later changes to that list show
+            // up in this instance's Equals, hash and JSON.
+            this.TransactionPromotionalMessage = transactionPromotionalMessage;
+        }
+        
+        /// <summary>
+        /// Gets or Sets ResultCode
+        /// </summary>
+        [DataMember(Name="ResultCode", EmitDefaultValue=false)]
+        public int? ResultCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResultMessage
+        /// </summary>
+        [DataMember(Name="ResultMessage", EmitDefaultValue=false)]
+        public string ResultMessage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostResultCode
+        /// </summary>
+        [DataMember(Name="HostResultCode", EmitDefaultValue=false)]
+        public int? HostResultCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostResultMessage
+        /// </summary>
+        [DataMember(Name="HostResultMessage", EmitDefaultValue=false)]
+        public string HostResultMessage { get; set; }
+        
+
+
+        
+
+        /// <summary>
+        /// Gets or Sets Session
+        /// </summary>
+        [DataMember(Name="Session", EmitDefaultValue=false)]
+        public int? Session { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionDate
+        /// </summary>
+        [DataMember(Name="TransactionDate", EmitDefaultValue=false)]
+        public string TransactionDate { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionTime
+        /// </summary>
+        [DataMember(Name="TransactionTime", EmitDefaultValue=false)]
+        public string TransactionTime { get; set; }
+        
+
+        /// <summary>
+        /// Gets or Sets PaymentMethodDescription
+        /// </summary>
+        [DataMember(Name="PaymentMethodDescription", EmitDefaultValue=false)]
+        public string PaymentMethodDescription { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MerchantPaymentMethodID
+        /// </summary>
+        [DataMember(Name="MerchantPaymentMethodID", EmitDefaultValue=false)]
+        public string MerchantPaymentMethodID { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MerchantPaymentMethodType
+        /// </summary>
+        [DataMember(Name="MerchantPaymentMethodType", EmitDefaultValue=false)]
+        public string MerchantPaymentMethodType { get; set; }
+        
+
+        /// <summary>
+        /// Gets or Sets CardNumber
+        /// </summary>
+        [DataMember(Name="CardNumber", EmitDefaultValue=false)]
+        public string CardNumber { get; set; }
+        
+
+
+
+        /// <summary>
+        /// Gets or Sets HostAuthorizationCode
+        /// </summary>
+        [DataMember(Name="HostAuthorizationCode", EmitDefaultValue=false)]
+        public string HostAuthorizationCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostTicketNumber
+        /// </summary>
+        [DataMember(Name="HostTicketNumber", EmitDefaultValue=false)]
+        public int? HostTicketNumber { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionCurrencySymbol
+        /// </summary>
+        [DataMember(Name="TransactionCurrencySymbol", EmitDefaultValue=false)]
+        public string TransactionCurrencySymbol { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionAmount
+        /// </summary>
+        [DataMember(Name="TransactionAmount", EmitDefaultValue=false)]
+        public decimal? TransactionAmount { get; set; }
+
+        /// <summary>
+        /// Gets or Sets AccountType
+        /// </summary>
+        [DataMember(Name="AccountType", EmitDefaultValue=false)]
+        public int? AccountType { get; set; }
+        
+
+
+        /// <summary>
+        /// Gets or Sets TransactionFacilitiesType
+        /// </summary>
+        [DataMember(Name="TransactionFacilitiesType", EmitDefaultValue=false)]
+        public string TransactionFacilitiesType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionInstallments
+        /// </summary>
+        [DataMember(Name="TransactionInstallments", EmitDefaultValue=false)]
+        public int? TransactionInstallments { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostMerchantIdentification
+        /// </summary>
+        [DataMember(Name="HostMerchantIdentification", EmitDefaultValue=false)]
+        public string HostMerchantIdentification { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostTerminalIdentification
+        /// </summary>
+        [DataMember(Name="HostTerminalIdentification", EmitDefaultValue=false)]
+        public string HostTerminalIdentification { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TerminalIdentification
+        /// </summary>
+        [DataMember(Name="TerminalIdentification", EmitDefaultValue=false)]
+        public string TerminalIdentification { get; set; }
+
+        /// <summary>
+        /// Gets or Sets OriginalTicketNumber
+        /// </summary>
+        [DataMember(Name="OriginalTicketNumber", EmitDefaultValue=false)]
+        public int? OriginalTicketNumber { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionCashbackAmount
+        /// </summary>
+        [DataMember(Name="TransactionCashbackAmount", EmitDefaultValue=false)]
+        public decimal? TransactionCashbackAmount { get; set; }
+
+        /// <summary>
+        /// Gets or Sets OriginalDate
+        /// </summary>
+        [DataMember(Name="OriginalDate", EmitDefaultValue=false)]
+        public string OriginalDate { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ReceiptNumber
+        /// </summary>
+        [DataMember(Name="ReceiptNumber", EmitDefaultValue=false)]
+        public string ReceiptNumber { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostIdentification
+        /// </summary>
+        [DataMember(Name="HostIdentification", EmitDefaultValue=false)]
+        public int? HostIdentification { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HostBatchNumber
+        /// </summary>
+        [DataMember(Name="HostBatchNumber", EmitDefaultValue=false)]
+        public int? HostBatchNumber { get; set; }
+        
+
+
+
+        /// <summary>
+        /// Gets or Sets CustomerPhone
+        /// </summary>
+        [DataMember(Name="CustomerPhone", EmitDefaultValue=false)]
+        public int? CustomerPhone { get; set; }
+
+        /// <summary>
+        /// Gets or Sets OperationCode
+        /// </summary>
+        [DataMember(Name="OperationCode", EmitDefaultValue=false)]
+        public int? OperationCode { get; set; }
+
+        /// <summary>
+        /// Gets or Sets IssuerEntity
+        /// </summary>
+        [DataMember(Name="IssuerEntity", EmitDefaultValue=false)]
+        public int? IssuerEntity { get; set; }
+
+        /// <summary>
+        /// Gets or Sets LastContractVersionAvailable
+        /// </summary>
+        [DataMember(Name="LastContractVersionAvailable", EmitDefaultValue=false)]
+        public string LastContractVersionAvailable { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ContractVersion
+        /// </summary>
+        [DataMember(Name="ContractVersion", EmitDefaultValue=false)]
+        public string ContractVersion { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResponseActions
+        /// </summary>
+        [DataMember(Name="ResponseActions", EmitDefaultValue=false)]
+        public string ResponseActions { get; set; }
+
+        /// <summary>
+        /// Gets or Sets TransactionPromotionalMessage
+        /// </summary>
+        [DataMember(Name="TransactionPromotionalMessage", EmitDefaultValue=false)]
+        public List<RedemptionResponseTransactionPromotionalMessage> TransactionPromotionalMessage { get; set; }
+        
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            // A null value appends nothing, so a missing field prints as "  ResultCode: " with an
+            // empty value. A null field and an empty string look the same in this output.
+            var sb = new StringBuilder();
+            sb.Append("class CtlsVoidResponse {\n");
+            sb.Append("  ResultCode: ").Append(ResultCode).Append("\n");
+            sb.Append("  ResultMessage: ").Append(ResultMessage).Append("\n");
+            sb.Append("  HostResultCode: ").Append(HostResultCode).Append("\n");
+            sb.Append("  HostResultMessage: ").Append(HostResultMessage).Append("\n");
+            // Enums print their member names, not the wire text: TaxFree rather than "Tax Free",
+            // and _1 rather than "1".
+            sb.Append("  TransactionResponseType: ").Append(TransactionResponseType).Append("\n");
+            sb.Append("  Session: ").Append(Session).Append("\n");
+            sb.Append("  TransactionDate: ").Append(TransactionDate).Append("\n");
+            sb.Append("  TransactionTime: ").Append(TransactionTime).Append("\n");
+            sb.Append("  CardType: ").Append(CardType).Append("\n");
+            sb.Append("  CardTypeDescription: ").Append(CardTypeDescription).Append("\n");
+            sb.Append("  PaymentMethodDescription: ").Append(PaymentMethodDescription).Append("\n");
+            sb.Append("  MerchantPaymentMethodID: ").Append(MerchantPaymentMethodID).Append("\n");
+            sb.Append("  MerchantPaymentMethodType: ").Append(MerchantPaymentMethodType).Append("\n");
+            sb.Append("  MerchantPaymentMethodSupportsCashback: ").Append(MerchantPaymentMethodSupportsCashback).Append("\n");
+            sb.Append("  CardNumber: ").Append(CardNumber).Append("\n");
+            sb.Append("  CardInputMode: ").Append(CardInputMode).Append("\n");
+            sb.Append("  CardInputModeDescription: ").Append(CardInputModeDescription).Append("\n");
+            sb.Append("  HostAuthorizationCode: ").Append(HostAuthorizationCode).Append("\n");
+            sb.Append("  HostTicketNumber: ").Append(HostTicketNumber).Append("\n");
+            sb.Append("  TransactionCurrencySymbol: ").Append(TransactionCurrencySymbol).Append("\n");
+            // A decimal is formatted with the current culture, so 12.5 may print as "12,5" here.
+            // In the JSON it stays 12.5.
+            sb.Append("  TransactionAmount: ").Append(TransactionAmount).Append("\n");
+            sb.Append("  AccountType: ").Append(AccountType).Append("\n");
+            sb.Append("  AccountTypeDescription: ").Append(AccountTypeDescription).Append("\n");
+            sb.Append("  TransactionFacilitiesType: ").Append(TransactionFacilitiesType).Append("\n");
+            sb.Append("  TransactionInstallments: ").Append(TransactionInstallments).Append("\n");
+            sb.Append("  HostMerchantIdentification: ").Append(HostMerchantIdentification).Append("\n");
+            sb.Append("  HostTerminalIdentification: ").Append(HostTerminalIdentification).Append("\n");
+            sb.Append("  TerminalIdentification: ").Append(TerminalIdentification).Append("\n");
+            sb.Append("  OriginalTicketNumber: ").Append(OriginalTicketNumber).Append("\n");
+            sb.Append("  TransactionCashbackAmount: ").Append(TransactionCashbackAmount).Append("\n");
+            sb.Append("  OriginalDate: ").Append(OriginalDate).Append("\n");
+            sb.Append("  ReceiptNumber: ").Append(ReceiptNumber).Append("\n");
+            sb.Append("  HostIdentification: ").Append(HostIdentification).Append("\n");
+            sb.Append("  HostBatchNumber: ").Append(HostBatchNumber).Append("\n");
+            // PhoneCompanyDescription prints GranDT, while the wire text is "Gran DT".
+            sb.Append("  PhoneCompanyIdentification: ").Append(PhoneCompanyIdentification).Append("\n");
+            sb.Append("  PhoneCompanyDescription: ").Append(PhoneCompanyDescription).Append("\n");
+            sb.Append("  CustomerPhone: ").Append(CustomerPhone).Append("\n");
+            sb.Append("  OperationCode: ").Append(OperationCode).Append("\n");
+            sb.Append("  IssuerEntity: ").Append(IssuerEntity).Append("\n");
+            sb.Append("  LastContractVersionAvailable: ").Append(LastContractVersionAvailable).Append("\n");
+            sb.Append("  ContractVersion: ").Append(ContractVersion).Append("\n");
+            sb.Append("  ResponseActions: ").Append(ResponseActions).Append("\n");
+            // A List prints its type name rather than its elements, so the promotional messages do
+            // not appear in this text.
+            sb.Append("  TransactionPromotionalMessage: ").Append(TransactionPromotionalMessage).Append("\n");
+            sb.Append("}\n");
+            // The output ends with "}\n", and every field line ends with "\n" regardless of
+            // platform line endings.
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Output goes through the DataMember names and the StringEnumConverter on each enum.
+            // CardTypeDescription TaxFree is written as "Tax Free", and
+            // MerchantPaymentMethodSupportsCashback _1 as "1"; the numeric enum values are never
+            // written. Because the class carries DataContract, a property without DataMember is
+            // left out of the JSON. EmitDefaultValue=false drops null properties instead of
+            // writing null, so an instance with every field null serializes as {}.
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // An input of another type, or null, becomes null through "as" and compares false.
+            return this.Equals(input as CtlsVoidResponse);
+        }
+
+        /// <summary>
+        /// Returns true if CtlsVoidResponse instances are equal
+        /// </summary>
+        /// <param name="input">Instance of CtlsVoidResponse to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(CtlsVoidResponse input)
+        {
+            // A null argument is never equal, even though two null fields compare equal inside the
+            // check below.
+            if (input == null)
+                return false;
+
+            // Each field is equal when both sides are null or both hold the same value, and a null
+            // on one side only makes the whole result false. Strings compare ordinally and
+            // case-sensitively, so "Aprobada" and "APROBADA" differ. Decimals compare by value, so
+            // 10.0 and 10.00 are equal. Enums compare by member, and ints by number. The
+            // promotional message list is equal when both references are null or are the same
+            // list. Otherwise both must be non-null and hold the same elements in the same order,
+            // compared with the element type's default equality. An empty list and a null list are
+            // not equal, and neither are two lists with the same elements in a different order.
+            // Every field takes part, so two responses that differ only in ResultMessage text are
+            // not equal.
+            return 
+                (
+                    this.ResultCode == input.ResultCode ||
+                    (this.ResultCode != null &&
+                    this.ResultCode.Equals(input.ResultCode))
+                ) && 
+                (
+                    this.ResultMessage == input.ResultMessage ||
+                    (this.ResultMessage != null &&
+                    this.ResultMessage.Equals(input.ResultMessage))
+                ) && 
+                (
+                    this.HostResultCode == input.HostResultCode ||
+                    (this.HostResultCode != null &&
+                    this.HostResultCode.Equals(input.HostResultCode))
+                ) && 
+                (
+                    this.HostResultMessage == input.HostResultMessage ||
+                    (this.HostResultMessage != null &&
+                    this.HostResultMessage.Equals(input.HostResultMessage))
+                ) && 
+                (
+                    this.TransactionResponseType == input.TransactionResponseType ||
+                    (this.TransactionResponseType != null &&
+                    this.TransactionResponseType.Equals(input.TransactionResponseType))
+                ) && 
+                (
+                    this.Session == input.Session ||
+                    (this.Session != null &&
+                    this.Session.Equals(input.Session))
+                ) && 
+                (
+                    this.TransactionDate == input.TransactionDate ||
+                    (this.TransactionDate != null &&
+                    this.TransactionDate.Equals(input.TransactionDate))
+                ) && 
+                (
+                    this.TransactionTime == input.TransactionTime ||
+                    (this.TransactionTime != null &&
+                    this.TransactionTime.Equals(input.TransactionTime))
+                ) && 
+                (
+                    this.CardType == input.CardType ||
+                    (this.CardType != null &&
+                    this.CardType.Equals(input.CardType))
+                ) && 
+                (
+                    this.CardTypeDescription == input.CardTypeDescription ||
+                    (this.CardTypeDescription != null &&
+                    this.CardTypeDescription.Equals(input.CardTypeDescription))
+                ) && 
+                (
+                    this.PaymentMethodDescription == input.PaymentMethodDescription ||
+                    (this.PaymentMethodDescription != null &&
+                    this.PaymentMethodDescription.Equals(input.PaymentMethodDescription))
+                ) && 
+                (
+                    this.MerchantPaymentMethodID == input.MerchantPaymentMethodID ||
+                    (this.MerchantPaymentMethodID != null &&
+                    this.MerchantPaymentMethodID.Equals(input.MerchantPaymentMethodID))
+                ) && 
+                (
+                    this.MerchantPaymentMethodType == input.MerchantPaymentMethodType ||
+                    (this.MerchantPaymentMethodType != null &&
+                    this.MerchantPaymentMethodType.Equals(input.MerchantPaymentMethodType))
+                ) && 
+                (
+                    this.MerchantPaymentMethodSupportsCashback == input.MerchantPaymentMethodSupportsCashback ||
+                    (this.MerchantPaymentMethodSupportsCashback != null &&
+                    this.MerchantPaymentMethodSupportsCashback.Equals(input.MerchantPaymentMethodSupportsCashback))
+                ) && 
+                (
+                    this.CardNumber == input.CardNumber ||
+                    (this.CardNumber != null &&
+                    this.CardNumber.Equals(input.CardNumber))
+                ) && 
+                (
+                    this.CardInputMode == input.CardInputMode ||
+                    (this.CardInputMode != null &&
+                    this.CardInputMode.Equals(input.CardInputMode))
+                ) && 
+                (
+                    this.CardInputModeDescription == input.CardInputModeDescription ||
+                    (this.CardInputModeDescription != null &&
+                    this.CardInputModeDescription.Equals(input.CardInputModeDescription))
+                ) && 
+                (
+                    this.HostAuthorizationCode == input.HostAuthorizationCode ||
+                    (this.HostAuthorizationCode != null &&
+                    this.HostAuthorizationCode.Equals(input.HostAuthorizationCode))
+                ) && 
+                (
+                    this.HostTicketNumber == input.HostTicketNumber ||
+                    (this.HostTicketNumber != null &&
+                    this.HostTicketNumber.Equals(input.HostTicketNumber))
+                ) && 
+                (
+                    this.TransactionCurrencySymbol == input.TransactionCurrencySymbol ||
+                    (this.TransactionCurrencySymbol != null &&
+                    this.TransactionCurrencySymbol.Equals(input.TransactionCurrencySymbol))
+                ) && 
+                (
+                    this.TransactionAmount == input.TransactionAmount ||
+                    (this.TransactionAmount != null &&
+                    this.TransactionAmount.Equals(input.TransactionAmount))
+                ) && 
+                (
+                    this.AccountType == input.AccountType ||
+                    (this.AccountType != null &&
+                    this.AccountType.Equals(input.AccountType))
+                ) && 
+                (
+                    this.AccountTypeDescription == input.AccountTypeDescription ||
+                    (this.AccountTypeDescription != null &&
+                    this.AccountTypeDescription.Equals(input.AccountTypeDescription))
+                ) && 
+                (
+                    this.TransactionFacilitiesType == input.TransactionFacilitiesType ||
+                    (this.TransactionFacilitiesType != null &&
+                    this.TransactionFacilitiesType.Equals(input.TransactionFacilitiesType))
+                ) && 
+                (
+                    this.TransactionInstallments == input.TransactionInstallments ||
+                    (this.TransactionInstallments != null &&
+                    this.TransactionInstallments.Equals(input.TransactionInstallments))
+                ) && 
+                (
+                    this.HostMerchantIdentification == input.HostMerchantIdentification ||
+                    (this.HostMerchantIdentification != null &&
+                    this.HostMerchantIdentification.Equals(input.HostMerchantIdentification))
+                ) && 
+                (
+                    this.HostTerminalIdentification == input.HostTerminalIdentification ||
+                    (this.HostTerminalIdentification != null &&
+                    this.HostTerminalIdentification.Equals(input.HostTerminalIdentification))
+                ) && 
+                (
+                    this.TerminalIdentification == input.TerminalIdentification ||
+                    (this.TerminalIdentification != null &&
+                    this.TerminalIdentification.Equals(input.TerminalIdentification))
+                ) && 
+                (
+                    this.OriginalTicketNumber == input.OriginalTicketNumber ||
+                    (this.OriginalTicketNumber != null &&
+                    this.OriginalTicketNumber.Equals(input.OriginalTicketNumber))
+                ) && 
+                (
+                    this.TransactionCashbackAmount == input.TransactionCashbackAmount ||
+                    (this.TransactionCashbackAmount != null &&
+                    this.TransactionCashbackAmount.Equals(input.TransactionCashbackAmount))
+                ) && 
+                (
+                    this.OriginalDate == input.OriginalDate ||
+                    (this.OriginalDate != null &&
+                    this.OriginalDate.Equals(input.OriginalDate))
+                ) && 
+                (
+                    this.ReceiptNumber == input.ReceiptNumber ||
+                    (this.ReceiptNumber != null &&
+                    this.ReceiptNumber.Equals(input.ReceiptNumber))
+                ) && 
+                (
+                    this.HostIdentification == input.HostIdentification ||
+                    (this.HostIdentification != null &&
+                    this.HostIdentification.Equals(input.HostIdentification))
+                ) && 
+                (
+                    this.HostBatchNumber == input.HostBatchNumber ||
+                    (this.HostBatchNumber != null &&
+                    this.HostBatchNumber.Equals(input.HostBatchNumber))
+                ) && 
+                (
+                    this.PhoneCompanyIdentification == input.PhoneCompanyIdentification ||
+                    (this.PhoneCompanyIdentification != null &&
+                    this.PhoneCompanyIdentification.Equals(input.PhoneCompanyIdentification))
+                ) && 
+                (
+                    this.PhoneCompanyDescription == input.PhoneCompanyDescription ||
+                    (this.PhoneCompanyDescription != null &&
+                    this.PhoneCompanyDescription.Equals(input.PhoneCompanyDescription))
+                ) && 
+                (
+                    this.CustomerPhone == input.CustomerPhone ||
+                    (this.CustomerPhone != null &&
+                    this.CustomerPhone.Equals(input.CustomerPhone))
+                ) && 
+                (
+                    this.OperationCode == input.OperationCode ||
+                    (this.OperationCode != null &&
+                    this.OperationCode.Equals(input.OperationCode))
+                ) && 
+                (
+                    this.IssuerEntity == input.IssuerEntity ||
+                    (this.IssuerEntity != null &&
+                    this.IssuerEntity.Equals(input.IssuerEntity))
+                ) && 
+                (
+                    this.LastContractVersionAvailable == input.LastContractVersionAvailable ||
+                    (this.LastContractVersionAvailable != null &&
+                    this.LastContractVersionAvailable.Equals(input.LastContractVersionAvailable))
+                ) && 
+                (
+                    this.ContractVersion == input.ContractVersion ||
+                    (this.ContractVersion != null &&
+                    this.ContractVersion.Equals(input.ContractVersion))
+                ) && 
+                (
+                    this.ResponseActions == input.ResponseActions ||
+                    (this.ResponseActions != null &&
+                    this.ResponseActions.Equals(input.ResponseActions))
+                ) && 
+                (
+                    this.TransactionPromotionalMessage == input.TransactionPromotionalMessage ||
+                    this.TransactionPromotionalMessage != null &&
+                    input.TransactionPromotionalMessage != null &&
+                    this.TransactionPromotionalMessage.SequenceEqual(input.TransactionPromotionalMessage)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Setting five fields already pushes 41 * 59^5 = 29,311,896,259 past int.MaxValue, so
+            // the block must stay unchecked. Without it, a project built with checked arithmetic
+            // would throw OverflowException here.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed 41 and multiplier 59 fold each non-null field in declaration order. A
+                // nullable int adds its own number, so with only ResultCode set to 5 the result is
+                // 41 * 59 + 5 = 2424. A null field is skipped rather than folded as zero, so an
+                // instance with only Session set to 5 also hashes to 2424. Equal hashes therefore
+                // do not imply Equals. An instance with every field null hashes to 41.
+                int hashCode = 41;
+                if (this.ResultCode != null)
+                    hashCode = hashCode * 59 + this.ResultCode.GetHashCode();
+                if (this.ResultMessage != null)
+                    hashCode = hashCode * 59 + this.ResultMessage.GetHashCode();
+                if (this.HostResultCode != null)
+                    hashCode = hashCode * 59 + this.HostResultCode.GetHashCode();
+                if (this.HostResultMessage != null)
+                    hashCode = hashCode * 59 + this.HostResultMessage.GetHashCode();
+                // An enum hashes by its numeric value, so CtlsVoid adds 1 to the fold, not a hash
+                // of the wire text.
+                if (this.TransactionResponseType != null)
+                    hashCode = hashCode * 59 + this.TransactionResponseType.GetHashCode();
+                if (this.Session != null)
+                    hashCode = hashCode * 59 + this.Session.GetHashCode();
+                if (this.TransactionDate != null)
+                    hashCode = hashCode * 59 + this.TransactionDate.GetHashCode();
+                if (this.TransactionTime != null)
+                    hashCode = hashCode * 59 + this.TransactionTime.GetHashCode();
+                if (this.CardType != null)
+                    hashCode = hashCode * 59 + this.CardType.GetHashCode();
+                if (this.CardTypeDescription != null)
+                    hashCode = hashCode * 59 + this.CardTypeDescription.GetHashCode();
+                if (this.PaymentMethodDescription != null)
+                    hashCode = hashCode * 59 + this.PaymentMethodDescription.GetHashCode();
+                if (this.MerchantPaymentMethodID != null)
+                    hashCode = hashCode * 59 + this.MerchantPaymentMethodID.GetHashCode();
+                if (this.MerchantPaymentMethodType != null)
+                    hashCode = hashCode * 59 + this.MerchantPaymentMethodType.GetHashCode();
+                if (this.MerchantPaymentMethodSupportsCashback != null)
+                    hashCode = hashCode * 59 + this.MerchantPaymentMethodSupportsCashback.GetHashCode();
+                if (this.CardNumber != null)
+                    hashCode = hashCode * 59 + this.CardNumber.GetHashCode();
+                if (this.CardInputMode != null)
+                    hashCode = hashCode * 59 + this.CardInputMode.GetHashCode();
+                if (this.CardInputModeDescription != null)
+                    hashCode = hashCode * 59 + this.CardInputModeDescription.GetHashCode();
+                if (this.HostAuthorizationCode != null)
+                    hashCode = hashCode * 59 + this.HostAuthorizationCode.GetHashCode();
+                if (this.HostTicketNumber != null)
+                    hashCode = hashCode * 59 + this.HostTicketNumber.GetHashCode();
+                if (this.TransactionCurrencySymbol != null)
+                    hashCode = hashCode * 59 + this.TransactionCurrencySymbol.GetHashCode();
+                // A decimal hashes by value, so 10.0 and 10.00 give the same hash, which matches
+                // Equals treating them as equal.
+                if (this.TransactionAmount != null)
+                    hashCode = hashCode * 59 + this.TransactionAmount.GetHashCode();
+                if (this.AccountType != null)
+                    hashCode = hashCode * 59 + this.AccountType.GetHashCode();
+                if (this.AccountTypeDescription != null)
+                    hashCode = hashCode * 59 + this.AccountTypeDescription.GetHashCode();
+                if (this.TransactionFacilitiesType != null)
+                    hashCode = hashCode * 59 + this.TransactionFacilitiesType.GetHashCode();
+                if (this.TransactionInstallments != null)
+                    hashCode = hashCode * 59 + this.TransactionInstallments.GetHashCode();
+                if (this.HostMerchantIdentification != null)
+                    hashCode = hashCode * 59 + this.HostMerchantIdentification.GetHashCode();
+                if (this.HostTerminalIdentification != null)
+                    hashCode = hashCode * 59 + this.HostTerminalIdentification.GetHashCode();
+                if (this.TerminalIdentification != null)
+                    hashCode = hashCode * 59 + this.TerminalIdentification.GetHashCode();
+                if (this.OriginalTicketNumber != null)
+                    hashCode = hashCode * 59 + this.OriginalTicketNumber.GetHashCode();
+                if (this.TransactionCashbackAmount != null)
+                    hashCode = hashCode * 59 + this.TransactionCashbackAmount.GetHashCode();
+                if (this.OriginalDate != null)
+                    hashCode = hashCode * 59 + this.OriginalDate.GetHashCode();
+                if (this.ReceiptNumber != null)
+                    hashCode = hashCode * 59 + this.ReceiptNumber.GetHashCode();
+                if (this.HostIdentification != null)
+                    hashCode = hashCode * 59 + this.HostIdentification.GetHashCode();
+                if (this.HostBatchNumber != null)
+                    hashCode = hashCode * 59 + this.HostBatchNumber.GetHashCode();
+                if (this.PhoneCompanyIdentification != null)
+                    hashCode = hashCode * 59 + this.PhoneCompanyIdentification.GetHashCode();
+                if (this.PhoneCompanyDescription != null)
+                    hashCode = hashCode * 59 + this.PhoneCompanyDescription.GetHashCode();
+                if (this.CustomerPhone != null)
+                    hashCode = hashCode * 59 + this.CustomerPhone.GetHashCode();
+                if (this.OperationCode != null)
+                    hashCode = hashCode * 59 + this.OperationCode.GetHashCode();
+                if (this.IssuerEntity != null)
+                    hashCode = hashCode * 59 + this.IssuerEntity.GetHashCode();
+                if (this.LastContractVersionAvailable != null)
+                    hashCode = hashCode * 59 + this.LastContractVersionAvailable.GetHashCode();
+                if (this.ContractVersion != null)
+                    hashCode = hashCode * 59 + this.ContractVersion.GetHashCode();
+                if (this.ResponseActions != null)
+                    hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
+                if (this.TransactionPromotionalMessage != null)
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                // The result depends on mutable properties. An instance changed after it was added
+                // to a hash set or used as a dictionary key is no longer found under its old hash.
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // This runs lazily: nothing is checked until the caller enumerates the result, and
+            // failures come out in field order. It is reachable only through IValidatableObject,
+            // and the constructor and setters never call it. Only string lengths and the Session
+            // range are checked. A null string skips both of its bounds, while an empty string
+            // fails any minimum of 1 or more. Length counts UTF-16 characters. ResultMessage
+            // passes at 1 to 100 characters inclusive: 100 passes and 101 fails.
+            if (this.ResultMessage != null && this.ResultMessage.Length > 100) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ResultMessage, length must be less than 100.", new [] { "ResultMessage" });
+            }
+            // A minimum of 1 rejects only the empty string. A null ResultMessage is never
+            // reported.
+            if (this.ResultMessage != null && this.ResultMessage.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ResultMessage, length must be greater than 1.", new [] { "ResultMessage" });
+            }
+            // HostResultMessage passes at 1 to 50 characters inclusive. This is half the limit
+            // allowed for ResultMessage.
+            if (this.HostResultMessage != null && this.HostResultMessage.Length > 50) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostResultMessage, length must be less than 50.", new [] { "HostResultMessage" });
+            }
+            if (this.HostResultMessage != null && this.HostResultMessage.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostResultMessage, length must be greater than 1.", new [] { "HostResultMessage" });
+            }
+
+            // Session (int?) maximum
+            if(this.Session > (int?)65535)
+            {
+                // The comparisons are lifted, so a null Session is false against both bounds and
+                // passes. A set value must lie in 1 to 65535 inclusive: 0 fails the minimum and
+                // 65536 fails the maximum.
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Session, must be a value less than or equal to 65535.", new [] { "Session" });
+            }
+
+            // Session (int?) minimum
+            if(this.Session < (int?)1)
+            {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for Session, must be a value greater than or equal to 1.", new [] { "Session" });
+            }
+
+            // Together with the next check, this requires TransactionDate to be exactly 10
+            // characters when present. Only the length is tested, not the content, so any ten
+            // characters pass.
+            if (this.TransactionDate != null && this.TransactionDate.Length > 10) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionDate, length must be less than 10.", new [] { "TransactionDate" });
+            }
+            if (this.TransactionDate != null && this.TransactionDate.Length < 10) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionDate, length must be greater than 10.", new [] { "TransactionDate" });
+            }
+            // Together with the next check, this requires TransactionTime to be exactly 8
+            // characters when present. The content is not inspected.
+            if (this.TransactionTime != null && this.TransactionTime.Length > 8) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionTime, length must be less than 8.", new [] { "TransactionTime" });
+            }
+            if (this.TransactionTime != null && this.TransactionTime.Length < 8) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionTime, length must be greater than 8.", new [] { "TransactionTime" });
+            }
+            // PaymentMethodDescription passes at 1 to 12 characters inclusive.
+            if (this.PaymentMethodDescription != null && this.PaymentMethodDescription.Length > 12) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PaymentMethodDescription, length must be less than 12.", new [] { "PaymentMethodDescription" });
+            }
+            if (this.PaymentMethodDescription != null && this.PaymentMethodDescription.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for PaymentMethodDescription, length must be greater than 1.", new [] { "PaymentMethodDescription" });
+            }
+            // MerchantPaymentMethodID passes at 1 to 4 characters inclusive.
+            if (this.MerchantPaymentMethodID != null && this.MerchantPaymentMethodID.Length > 4) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MerchantPaymentMethodID, length must be less than 4.", new [] { "MerchantPaymentMethodID" });
+            }
+            if (this.MerchantPaymentMethodID != null && this.MerchantPaymentMethodID.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MerchantPaymentMethodID, length must be greater than 1.", new [] { "MerchantPaymentMethodID" });
+            }
+            // MerchantPaymentMethodType passes at 1 to 4 characters inclusive.
+            if (this.MerchantPaymentMethodType != null && this.MerchantPaymentMethodType.Length > 4) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MerchantPaymentMethodType, length must be less than 4.", new [] { "MerchantPaymentMethodType" });
+            }
+            if (this.MerchantPaymentMethodType != null && this.MerchantPaymentMethodType.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for MerchantPaymentMethodType, length must be greater than 1.", new [] { "MerchantPaymentMethodType" });
+            }
+            // CardNumber passes at 13 to 20 characters inclusive: 12 fails, and 13 and 20 pass.
+            // Only the length is checked, so letters or spaces inside the value are not reported.
+            if (this.CardNumber != null && this.CardNumber.Length > 20) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for CardNumber, length must be less than 20.", new [] { "CardNumber" });
+            }
+            if (this.CardNumber != null && this.CardNumber.Length < 13) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for CardNumber, length must be greater than 13.", new [] { "CardNumber" });
+            }
+            // HostAuthorizationCode has only a maximum. Up to 6 characters pass, including the
+            // empty string.
+            if (this.HostAuthorizationCode != null && this.HostAuthorizationCode.Length > 6) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostAuthorizationCode, length must be less than 6.", new [] { "HostAuthorizationCode" });
+            }
+            // TransactionCurrencySymbol passes at 1 to 3 characters inclusive.
+            if (this.TransactionCurrencySymbol != null && this.TransactionCurrencySymbol.Length > 3) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionCurrencySymbol, length must be less than 3.", new [] { "TransactionCurrencySymbol" });
+            }
+            if (this.TransactionCurrencySymbol != null && this.TransactionCurrencySymbol.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionCurrencySymbol, length must be greater than 1.", new [] { "TransactionCurrencySymbol" });
+            }
+            // Taken together, these two checks require TransactionFacilitiesType to be exactly one
+            // character when present. Both an empty string and a two-character value are reported.
+            if (this.TransactionFacilitiesType != null && this.TransactionFacilitiesType.Length > 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionFacilitiesType, length must be less than 1.", new [] { "TransactionFacilitiesType" });
+            }
+            if (this.TransactionFacilitiesType != null && this.TransactionFacilitiesType.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TransactionFacilitiesType, length must be greater than 1.", new [] { "TransactionFacilitiesType" });
+            }
+            // HostMerchantIdentification passes at 1 to 15 characters inclusive.
+            if (this.HostMerchantIdentification != null && this.HostMerchantIdentification.Length > 15) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostMerchantIdentification, length must be less than 15.", new [] { "HostMerchantIdentification" });
+            }
+            if (this.HostMerchantIdentification != null && this.HostMerchantIdentification.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostMerchantIdentification, length must be greater than 1.", new [] { "HostMerchantIdentification" });
+            }
+            // HostTerminalIdentification passes at 1 to 8 characters inclusive.
+            if (this.HostTerminalIdentification != null && this.HostTerminalIdentification.Length > 8) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostTerminalIdentification, length must be less than 8.", new [] { "HostTerminalIdentification" });
+            }
+            if (this.HostTerminalIdentification != null && this.HostTerminalIdentification.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for HostTerminalIdentification, length must be greater than 1.", new [] { "HostTerminalIdentification" });
+            }
+            // TerminalIdentification shares the 1 to 8 range with HostTerminalIdentification, but
+            // each is checked separately.
+            if (this.TerminalIdentification != null && this.TerminalIdentification.Length > 8) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TerminalIdentification, length must be less than 8.", new [] { "TerminalIdentification" });
+            }
+            if (this.TerminalIdentification != null && this.TerminalIdentification.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for TerminalIdentification, length must be greater than 1.", new [] { "TerminalIdentification" });
+            }
+            // OriginalDate must also be exactly 10 characters when present. It is checked
+            // independently of TransactionDate, so one can be null while the other is set.
+            if (this.OriginalDate != null && this.OriginalDate.Length > 10) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for OriginalDate, length must be less than 10.", new [] { "OriginalDate" });
+            }
+            if (this.OriginalDate != null && this.OriginalDate.Length < 10) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for OriginalDate, length must be greater than 10.", new [] { "OriginalDate" });
+            }
+            // ReceiptNumber passes at 1 to 12 characters inclusive.
+            if (this.ReceiptNumber != null && this.ReceiptNumber.Length > 12) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ReceiptNumber, length must be less than 12.", new [] { "ReceiptNumber" });
+            }
+            if (this.ReceiptNumber != null && this.ReceiptNumber.Length < 1) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ReceiptNumber, length must be greater than 1.", new [] { "ReceiptNumber" });
+            }
+            // LastContractVersionAvailable passes at 5 to 11 characters inclusive, so a
+            // 4-character value fails here.
+            if (this.LastContractVersionAvailable != null && this.LastContractVersionAvailable.Length > 11) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for LastContractVersionAvailable, length must be less than 11.", new [] { "LastContractVersionAvailable" });
+            }
+            if (this.LastContractVersionAvailable != null && this.LastContractVersionAvailable.Length < 5) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for LastContractVersionAvailable, length must be greater than 5.", new [] { "LastContractVersionAvailable" });
+            }
+            // ContractVersion uses the same 5 to 11 inclusive range as
+            // LastContractVersionAvailable, but it is checked on its own.
+            if (this.ContractVersion != null && this.ContractVersion.Length > 11) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ContractVersion, length must be less than 11.", new [] { "ContractVersion" });
+            }
+            if (this.ContractVersion != null && this.ContractVersion.Length < 5) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ContractVersion, length must be greater than 5.", new [] { "ContractVersion" });
+            }
+            // ResponseActions passes at 5 to 50 characters inclusive. Values of 1 to 4 characters
+            // fail the minimum, as does the empty string.
+            if (this.ResponseActions != null && this.ResponseActions.Length > 50) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ResponseActions, length must be less than 50.", new [] { "ResponseActions" });
+            }
+            if (this.ResponseActions != null && this.ResponseActions.Length < 5) {
+                yield return new System.ComponentModel.DataAnnotations.ValidationResult("Invalid value for ResponseActions, length must be greater than 5.", new [] { "ResponseActions" });
+            }
+
+            // An instance with no failures yields an empty sequence, never null.
+            yield break;
+        }
+    }
+}
