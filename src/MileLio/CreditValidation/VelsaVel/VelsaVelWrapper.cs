@@ -527,8 +527,8 @@ namespace MileLio.CreditValidation.VelsaVel
             // The card read sends a fixed amount of 1 and currency _32. The real amount and
             // currency go later, in the purchase or void request.
             var montoEjemplo = 1;
-            // Payments read with type _1, and every other operation reads with type _3.
-            var transactionTypeMod = param.Operacion == CreditValidatorParams.TipoOperacion.PAGO ? GetCardRequest.TransactionTypeEnum._1 : GetCardRequest.TransactionTypeEnum._3;
+            // Payments read with type Buy (1), and every other operation reads with type Void (3).
+            var transactionTypeMod = param.Operacion == CreditValidatorParams.TipoOperacion.PAGO ? GetCardRequest.TransactionTypeEnum.Buy : GetCardRequest.TransactionTypeEnum.Void;
             try
             {
                 var body = new GetCardRequest();
@@ -692,14 +692,14 @@ namespace MileLio.CreditValidation.VelsaVel
         private string ConvertVelsaVelCurrencyToiPoint(BuyRequest.TransactionCurrencyCodeEnum velsaVelCurrency)
         {
             var code = CODIGO_DOLARES_DEFAULT;
-            // Any value other than _32 is treated as dollars. The lookup uses the external code as
-            // the key of CurrencyMapping, so it throws when no such key exists.
+            // Any value other than _32 is treated as dollars. The external code is the key of
+            // ExternalCurrencyMapping, so the lookup throws when that code has no mapping.
             if (velsaVelCurrency == BuyRequest.TransactionCurrencyCodeEnum._32)
             {
                 code = CODIGO_PESOS_DEFAULT;
             }
 
-            return CurrencyMapping[code];
+            return ExternalCurrencyMapping[code];
         }
 
         /// <summary>
