@@ -11,11 +11,11 @@ namespace IO.Swagger.Api
     /// </summary>
     public class AllApi
     {
-        public Configuration Configuration { get; }
+        private readonly Configuration configuration;
 
         public AllApi(Configuration configuration)
         {
-            Configuration = configuration;
+            this.configuration = configuration;
         }
 
         public BuyResponse DoBuy(BuyRequest body) => Post<BuyResponse>("/Financial/Buy", body);
@@ -45,7 +45,7 @@ namespace IO.Swagger.Api
         /// </summary>
         private T Post<T>(string path, object body)
         {
-            var client = new RestClient(Configuration.BasePath + path);
+            var client = new RestClient(configuration.BasePath + path);
             var request = new RestRequest(Method.POST);
             request.AddParameter("application/json", JsonConvert.SerializeObject(body), ParameterType.RequestBody);
             var response = client.Execute(request);
