@@ -61,7 +61,15 @@ namespace VelsaVelDeviceIntegrator
                 {
                     return;
                 }
-                Handle(context);
+                try
+                {
+                    Handle(context);
+                }
+                catch (Exception ex) when (ex is ObjectDisposedException || ex is HttpListenerException || ex is IOException)
+                {
+                    // The listener has already answered and closed this response, or the caller has gone:
+                    // only this request ends.
+                }
             }
         }
 
