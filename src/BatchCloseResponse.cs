@@ -287,7 +287,7 @@ namespace IO.Swagger.Model {
         if (this.Session != null)
           hashCode = hashCode * 59 + this.Session.GetHashCode();
         if (this.Hosts != null)
-          hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+          hashCode = hashCode * 59 + this.Hosts.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
         if (this.TerminalIdentification != null)
           hashCode = hashCode * 59 + this.TerminalIdentification.GetHashCode();
         if (this.LastContractVersionAvailable != null)

@@ -517,7 +517,7 @@ namespace IO.Swagger.Model {
                 if (this.MerchantCUIT != null)
                     hashCode = hashCode * 59 + this.MerchantCUIT.GetHashCode();
                 if (this.TicketsToPrint != null)
-                    hashCode = hashCode * 59 + this.TicketsToPrint.GetHashCode();
+                    hashCode = hashCode * 59 + this.TicketsToPrint.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 if (this.MerchandiseType != null)
                     hashCode = hashCode * 59 + this.MerchandiseType.GetHashCode();
                 if (this.DeviceID != null)

@@ -1096,7 +1096,7 @@ namespace IO.Swagger.Model
                     if (this.ResponseActions != null)
                     hash = hash * 59 + this.ResponseActions.GetHashCode();
                     if (this.TransactionPromotionalMessage != null)
-                    hash = hash * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hash = hash * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (this.QRData != null)
                     hash = hash * 59 + this.QRData.GetHashCode();
                 return hash;

@@ -400,9 +400,9 @@ namespace IO.Swagger.Model
                     hashCode = hashCode * 59 + this.MerchantName.GetHashCode();
                 if (this.MerchantCUIT != null)
                     hashCode = hashCode * 59 + this.MerchantCUIT.GetHashCode();
-                // This adds the hash of the list object itself, not a hash built from its items.
+                // This adds a hash built from the list's items in order, so equal lists hash alike.
                 if (this.TicketsToPrint != null)
-                    hashCode = hashCode * 59 + this.TicketsToPrint.GetHashCode();
+                    hashCode = hashCode * 59 + this.TicketsToPrint.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 if (this.DeviceID != null)
                     hashCode = hashCode * 59 + this.DeviceID.GetHashCode();
                 if (this.TransactionFacilitiesType != null)

@@ -918,6 +918,7 @@ namespace IO.Swagger.Model
                 (
                     this.TransactionPromotionalMessage == input.TransactionPromotionalMessage ||
                     this.TransactionPromotionalMessage != null &&
+                    input.TransactionPromotionalMessage != null &&
                     this.TransactionPromotionalMessage.SequenceEqual(input.TransactionPromotionalMessage)
                 ) && 
                 (
@@ -1029,7 +1030,7 @@ namespace IO.Swagger.Model
                 if (this.ResponseActions != null)
                     hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
                 if (this.TransactionPromotionalMessage != null)
-                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 if (this.QRData != null)
                     hashCode = hashCode * 59 + this.QRData.GetHashCode();
                 return hashCode;

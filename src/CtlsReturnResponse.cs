@@ -1015,7 +1015,7 @@ namespace IO.Swagger.Model {
         if (this.ResponseActions != null)
           hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
         if (this.TransactionPromotionalMessage != null)
-          hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+          hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
         return hashCode;
       }
     }

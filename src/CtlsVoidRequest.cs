@@ -430,7 +430,7 @@ namespace IO.Swagger.Model
                 // Only a non-null list adds to the hash. Null and empty lists are not equal under
                 // Equals, although an empty list still adds its own hash here.
                 if (this.TicketsToPrint != null)
-                    hashCode = hashCode * 59 + this.TicketsToPrint.GetHashCode();
+                    hashCode = hashCode * 59 + this.TicketsToPrint.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 if (this.DeviceID != null)
                     hashCode = hashCode * 59 + this.DeviceID.GetHashCode();
                 if (this.TransactionFacilitiesType != null)

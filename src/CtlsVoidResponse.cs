@@ -1066,7 +1066,7 @@ namespace IO.Swagger.Model
                 if (this.ResponseActions != null)
                     hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
                 if (this.TransactionPromotionalMessage != null)
-                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 // The result depends on mutable properties. An instance changed after it was added
                 // to a hash set or used as a dictionary key is no longer found under its old hash.
                 return hashCode;

@@ -297,7 +297,7 @@ namespace IO.Swagger.Model
                     if (this.LastUpdateDateTime != null)
                     hash = hash * 59 + this.LastUpdateDateTime.GetHashCode();
                     if (this.Currencies != null)
-                    hash = hash * 59 + this.Currencies.GetHashCode();
+                    hash = hash * 59 + this.Currencies.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (this.TerminalIdentification != null)
                     hash = hash * 59 + this.TerminalIdentification.GetHashCode();
                     if (this.LastContractVersionAvailable != null)

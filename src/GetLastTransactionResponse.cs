@@ -883,6 +883,7 @@ namespace IO.Swagger.Model
                 (
                     this.Hosts == input.Hosts ||
                     this.Hosts != null &&
+                    input.Hosts != null &&
                     this.Hosts.SequenceEqual(input.Hosts)
                 ) && 
                 (
@@ -1073,6 +1074,7 @@ namespace IO.Swagger.Model
                 (
                     this.TransactionPromotionalMessage == input.TransactionPromotionalMessage ||
                     this.TransactionPromotionalMessage != null &&
+                    input.TransactionPromotionalMessage != null &&
                     this.TransactionPromotionalMessage.SequenceEqual(input.TransactionPromotionalMessage)
                 ) && 
                 (
@@ -1119,7 +1121,7 @@ namespace IO.Swagger.Model
                 if (this.Session != null)
                     hashCode = hashCode * 59 + this.Session.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    hashCode = hashCode * 59 + this.Hosts.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 if (this.TransactionDate != null)
                     hashCode = hashCode * 59 + this.TransactionDate.GetHashCode();
                 if (this.TransactionTime != null)
@@ -1198,7 +1200,7 @@ namespace IO.Swagger.Model
                 if (this.ResponseActions != null)
                     hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
                 if (this.TransactionPromotionalMessage != null)
-                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 if (this.QRData != null)
                     hashCode = hashCode * 59 + this.QRData.GetHashCode();
                 // String members hash through the runtime's string hashing, so the result only

@@ -317,7 +317,7 @@ namespace IO.Swagger.Model
                 if (this.LastUpdateDateTime != null)
                     hashCode = hashCode * 59 + this.LastUpdateDateTime.GetHashCode();
                 if (this.PaymentMethods != null)
-                    hashCode = hashCode * 59 + this.PaymentMethods.GetHashCode();
+                    hashCode = hashCode * 59 + this.PaymentMethods.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 if (this.TerminalIdentification != null)
                     hashCode = hashCode * 59 + this.TerminalIdentification.GetHashCode();
                 if (this.LastContractVersionAvailable != null)

@@ -312,7 +312,7 @@ namespace IO.Swagger.Model
                     if (this.LastUpdateDateTime != null)
                         hash = hash * 59 + this.LastUpdateDateTime.GetHashCode();
                     if (this.Plans != null)
-                        hash = hash * 59 + this.Plans.GetHashCode();
+                        hash = hash * 59 + this.Plans.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (this.TerminalIdentification != null)
                         hash = hash * 59 + this.TerminalIdentification.GetHashCode();
                     if (this.LastContractVersionAvailable != null)

@@ -1052,6 +1052,7 @@ namespace IO.Swagger.Model
                 (
                     this.TransactionPromotionalMessage == input.TransactionPromotionalMessage ||
                     this.TransactionPromotionalMessage != null &&
+                    input.TransactionPromotionalMessage != null &&
                     this.TransactionPromotionalMessage.SequenceEqual(input.TransactionPromotionalMessage)
                 ) && 
                 (
@@ -1175,7 +1176,7 @@ namespace IO.Swagger.Model
                     if (this.ResponseActions != null)
                     hash = hash * 59 + this.ResponseActions.GetHashCode();
                     if (this.TransactionPromotionalMessage != null)
-                    hash = hash * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hash = hash * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                     if (this.QRData != null)
                     hash = hash * 59 + this.QRData.GetHashCode();
                 // With every field null no step runs and the result is 41, which is what new

@@ -112,6 +112,7 @@ namespace IO.Swagger.Model
                 (
                     this.Layout == input.Layout ||
                     this.Layout != null &&
+                    input.Layout != null &&
                     this.Layout.SequenceEqual(input.Layout)
                 );
         }
@@ -132,7 +133,7 @@ namespace IO.Swagger.Model
                 if (this.Actions != null)
                     hashCode = hashCode * 59 + this.Actions.GetHashCode();
                 if (this.Layout != null)
-                    hashCode = hashCode * 59 + this.Layout.GetHashCode();
+                    hashCode = hashCode * 59 + this.Layout.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 return hashCode;
             }
         }

@@ -1124,7 +1124,7 @@ namespace IO.Swagger.Model
                 if (this.ResponseActions != null)
                     hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
                 if (this.TransactionPromotionalMessage != null)
-                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 // Equal instances must give equal results here. Any property compared in Equals
                 // and left out of this method would still be consistent, but any property hashed
                 // and not compared would not be.

@@ -397,7 +397,7 @@ namespace IO.Swagger.Model
                 if (this.MerchantCUIT != null)
                     hashCode = hashCode * 59 + this.MerchantCUIT.GetHashCode();
                 if (this.TicketsToPrint != null)
-                    hashCode = hashCode * 59 + this.TicketsToPrint.GetHashCode();
+                    hashCode = hashCode * 59 + this.TicketsToPrint.Aggregate(41, (h, item) => h * 59 + item.GetHashCode());
                 if (this.DeviceID != null)
                     hashCode = hashCode * 59 + this.DeviceID.GetHashCode();
                 if (this.TransactionFacilitiesType != null)

@@ -1062,7 +1062,7 @@ namespace IO.Swagger.Model
                 if (this.ResponseActions != null)
                     hashCode = hashCode * 59 + this.ResponseActions.GetHashCode();
                 if (this.TransactionPromotionalMessage != null)
-                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.GetHashCode();
+                    hashCode = hashCode * 59 + this.TransactionPromotionalMessage.Aggregate(41, (h, item) => h * 59 + (item?.GetHashCode() ?? 0));
                 // Every property is settable, and each one feeds this value. Changing a field
                 // after the instance is placed in a hash-based set, or used as a dictionary key,
                 // moves its hash, and the entry can no longer be found by lookup.

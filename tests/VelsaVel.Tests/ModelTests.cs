@@ -80,6 +80,19 @@ namespace VelsaVel.Tests
             var close = new BatchCloseResponse(hosts: hosts);
             Assert.True(close.Equals(new BatchCloseResponse(hosts: hosts.Select(h => new BatchCloseResponseHosts(hostBatchNumber: h.HostBatchNumber)).ToList())));
             Assert.False(close.Equals(new BatchCloseResponse(hosts: Enumerable.Reverse(hosts).ToList())));
+
+            // Equal lists held in separate instances hash alike, and a list never equals a null one.
+            Assert.Equal(merchantFirst.GetHashCode(), sameOrder.GetHashCode());
+            Assert.Equal(close.GetHashCode(), new BatchCloseResponse(hosts: hosts.ToList()).GetHashCode());
+            var message = new RedemptionResponseTransactionPromotionalMessage(layout: new List<string> { "Gracias" });
+            var last = new GetLastTransactionResponse(hosts: hosts, transactionPromotionalMessage: new List<RedemptionResponseTransactionPromotionalMessage> { message });
+            var sameLast = new GetLastTransactionResponse(hosts: hosts.ToList(), transactionPromotionalMessage: new List<RedemptionResponseTransactionPromotionalMessage> { new RedemptionResponseTransactionPromotionalMessage(layout: new List<string> { "Gracias" }) });
+            Assert.True(last.Equals(sameLast));
+            Assert.Equal(last.GetHashCode(), sameLast.GetHashCode());
+            Assert.False(last.Equals(new GetLastTransactionResponse(transactionPromotionalMessage: last.TransactionPromotionalMessage)));
+            Assert.False(last.Equals(new GetLastTransactionResponse(hosts: hosts)));
+            Assert.False(message.Equals(new RedemptionResponseTransactionPromotionalMessage()));
+            Assert.False(new ReturnRequest(ticketsToPrint: new List<ReturnRequest.TicketsToPrintEnum>()).Equals(new ReturnRequest()));
         }
     }
 }

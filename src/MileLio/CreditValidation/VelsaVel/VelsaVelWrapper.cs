@@ -79,12 +79,17 @@ namespace MileLio.CreditValidation.VelsaVel
             if (response.ResultCode != -1)
             {
                 GetLastTransactionResponse lastResponse;
-                // The loop polls the last transaction until the service answers with -1, and it
-                // has no retry limit. The second confirmation only runs once that poll succeeds.
+                // The loop polls the last transaction until the service answers with -1, at most
+                // five times and 10 seconds apart. The second confirmation runs once that poll ends.
+                int i = 0;
                 do
                 {
+                    if (i++ > 0)
+                    {
+                        Thread.Sleep(10000);
+                    }
                     lastResponse = GetLastTransactionProcedure();
-                } while (lastResponse.ResultCode != -1);
+                } while (lastResponse.ResultCode != -1 && i != 5);
 
                 response = ConfirmTransactionProcedure();
             }
@@ -103,7 +108,7 @@ namespace MileLio.CreditValidation.VelsaVel
 
             if (response.ResultCode != -1)
             {
-                RestAPI.DoBatchClose(body);
+                response = RestAPI.DoBatchClose(body);
                 GetLastTransactionProcedure();
             }
 
@@ -116,13 +121,21 @@ namespace MileLio.CreditValidation.VelsaVel
         public override CreditValidatorResult DoQuery(CreditValidatorParams validatorParams, bool editable = false)
         {
 
-            if (validatorParams.Operacion == CreditValidatorParams.TipoOperacion.PAGO)
+            try
             {
-                return BuyQueryResult(validatorParams);
+                if (validatorParams.Operacion == CreditValidatorParams.TipoOperacion.PAGO)
+                {
+                    return BuyQueryResult(validatorParams);
+                }
+                else
+                {
+                    return VoidQueryResult(validatorParams);
+                }
             }
-            else
+            finally
             {
-                return VoidQueryResult(validatorParams);
+                // The card code read for this transaction is not carried over to the next one.
+                CurrentVelsaVelCardCode = "";
             }
         }
 
@@ -188,7 +201,8 @@ namespace MileLio.CreditValidation.VelsaVel
             {
                 //Something went wrong ...
                 var res = WaitUntilSuccesfulConnection();
-                if (res.ResultCode == -1)
+                // As for purchases, a recovered void that the terminal marked "Refuse" is a failure.
+                if (res.ResultCode == -1 && res.ResponseActions != "Refuse")
                 {
                     ConfirmTransactionProcedure();
                     var codCard = ConvertVelsaVelCardCode(CurrentVelsaVelCardCode);
@@ -421,8 +435,8 @@ namespace MileLio.CreditValidation.VelsaVel
             MainWindow = validatorParams.MainControl as FrameworkElement;
             var response = DoBuyProcedure(validatorParams);
             // The card code captured by ReadCard is preferred. The configured mapping of the
-            // point-of-sale card code is only a fallback, and that lookup throws if the code has
-            // no mapping.
+            // point-of-sale card code is only a fallback, and a code with no mapping gives no
+            // card code.
             if (StringUtils.IsNullOrEmpty(CurrentVelsaVelCardCode))
             {
                 CurrentVelsaVelCardCode = ConvertMileLioCardCode(validatorParams.TarjetaCod); //Si no lo pudo atrapar en pantalla
@@ -720,7 +734,8 @@ namespace MileLio.CreditValidation.VelsaVel
 
         private string ConvertMileLioCardCode(string velsaVelCardCode)
         {
-            return CardMapping[velsaVelCardCode];
+            // An unmapped code gives "", which ConvertVelsaVelCardCode then reports as unknown.
+            return CardMapping.ContainsKey(velsaVelCardCode) ? CardMapping[velsaVelCardCode] : "";
         }
 
         /// <summary>
