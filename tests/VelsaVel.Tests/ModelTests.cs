@@ -82,7 +82,8 @@ namespace VelsaVel.Tests
             Assert.False(close.Equals(new BatchCloseResponse(hosts: Enumerable.Reverse(hosts).ToList())));
 
             // Equal lists held in separate instances hash alike, and a list never equals a null one.
-            Assert.Equal(merchantFirst.GetHashCode(), sameOrder.GetHashCode());
+            var tickets = new List<BuyWithCashbackRequest.TicketsToPrintEnum> { BuyWithCashbackRequest.TicketsToPrintEnum.Merchant };
+            Assert.Equal(new BuyWithCashbackRequest(ticketsToPrint: tickets).GetHashCode(), new BuyWithCashbackRequest(ticketsToPrint: tickets.ToList()).GetHashCode());
             Assert.Equal(close.GetHashCode(), new BatchCloseResponse(hosts: hosts.ToList()).GetHashCode());
             var message = new RedemptionResponseTransactionPromotionalMessage(layout: new List<string> { "Gracias" });
             var last = new GetLastTransactionResponse(hosts: hosts, transactionPromotionalMessage: new List<RedemptionResponseTransactionPromotionalMessage> { message });
