@@ -25,7 +25,7 @@ namespace MileLio.Commons.CreditValidations
 
         protected abstract void GenerateMapping();
 
-        protected abstract void InitComponent(CreditValidatorConfig CreditValidatorConfig);
+        protected abstract void InitComponent(CreditValidatorConfig creditValidatorConfig);
 
         protected abstract void ReleaseComponent();
     }

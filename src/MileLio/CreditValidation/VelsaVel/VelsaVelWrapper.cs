@@ -310,7 +310,7 @@ namespace MileLio.CreditValidation.VelsaVel
         /// The result is built from whichever response type was received. Any other type returns
         /// null. A result recovered from the last transaction is always marked approved.
         /// </summary>
-        private CreditValidatorResult SendSuccessfulResponse(object apiresponse, CreditValidatorParams validatorParams, string ipointcode, bool aprobado)
+        private CreditValidatorResult SendSuccessfulResponse(object apiresponse, CreditValidatorParams validatorParams, string mileLioCardCode, bool aprobado)
         {
             if (apiresponse is BuyResponse)
             {
@@ -322,7 +322,7 @@ namespace MileLio.CreditValidation.VelsaVel
                     Cuotas = (short)response.TransactionInstallments.Value,
                     NroTarjeta = response.CardNumber,
                     TarjetaBin = response.CardNumber.Substring(0, 6),
-                    MileLioTarjetaCode = ipointcode,
+                    MileLioTarjetaCode = mileLioCardCode,
                     NroAutorizacion = response.HostAuthorizationCode,
                     Monto = response.TransactionAmount.Value,
                     MileLioMonedaCode = validatorParams.MileLioMonedaCode,
@@ -346,7 +346,7 @@ namespace MileLio.CreditValidation.VelsaVel
                     Cuotas = (short)response.TransactionInstallments.Value,
                     NroTarjeta = response.CardNumber,
                     TarjetaBin = response.CardNumber.Substring(0, 6),
-                    MileLioTarjetaCode = ipointcode,
+                    MileLioTarjetaCode = mileLioCardCode,
                     NroAutorizacion = response.HostAuthorizationCode,
                     Monto = response.TransactionAmount.Value,
                     MileLioMonedaCode = validatorParams.MileLioMonedaCode,
@@ -370,7 +370,7 @@ namespace MileLio.CreditValidation.VelsaVel
                     Cuotas = (short)response.TransactionInstallments.Value,
                     NroTarjeta = response.CardNumber,
                     TarjetaBin = response.CardNumber.Substring(0, 6),
-                    MileLioTarjetaCode = ipointcode,
+                    MileLioTarjetaCode = mileLioCardCode,
                     NroAutorizacion = response.HostAuthorizationCode,
                     Monto = response.TransactionAmount.Value,
                     MileLioMonedaCode = validatorParams.MileLioMonedaCode,
@@ -612,10 +612,10 @@ namespace MileLio.CreditValidation.VelsaVel
                     return SendFailedResponse("No se encontro el mapeo del código externo " + response.CardAbbreviation + " en mapeo de codigos externos");
                 }
 
-                var code2 = ConvertCurrencyCodeToVelsaVel(param.MileLioMonedaCode);
+                var currencyCode = ConvertCurrencyCodeToVelsaVel(param.MileLioMonedaCode);
                 // A result of 0 means the point-of-sale currency has no entry in the currency
                 // mapping.
-                if (code2 == 0)
+                if (currencyCode == 0)
                 {
                     HandleFailedGetCard(response);
                     return SendFailedResponse("No se encontro el mapeo de la moneda " + param.MileLioMonedaCode + " en mapeo de codigos externos");
@@ -703,7 +703,7 @@ namespace MileLio.CreditValidation.VelsaVel
             }
         }
 
-        private string ConvertVelsaVelCurrencyToiPoint(BuyRequest.TransactionCurrencyCodeEnum velsaVelCurrency)
+        private string ConvertVelsaVelCurrencyToMileLio(BuyRequest.TransactionCurrencyCodeEnum velsaVelCurrency)
         {
             var code = CODIGO_DOLARES_DEFAULT;
             // Any value other than _32 is treated as dollars. The external code is the key of
@@ -732,10 +732,10 @@ namespace MileLio.CreditValidation.VelsaVel
             return null;
         }
 
-        private string ConvertMileLioCardCode(string velsaVelCardCode)
+        private string ConvertMileLioCardCode(string mileLioCardCode)
         {
             // An unmapped code gives "", which ConvertVelsaVelCardCode then reports as unknown.
-            return CardMapping.ContainsKey(velsaVelCardCode) ? CardMapping[velsaVelCardCode] : "";
+            return CardMapping.ContainsKey(mileLioCardCode) ? CardMapping[mileLioCardCode] : "";
         }
 
         /// <summary>
@@ -763,27 +763,27 @@ namespace MileLio.CreditValidation.VelsaVel
         /// Both directions use Add, so a duplicate code on either side throws while the mapping is
         /// being built.
         /// </summary>
-        private void AddExtCurrency(string extcurrency, string extipoint)
+        private void AddExtCurrency(string mileLioCurrency, string externalCurrency)
         {
-            CurrencyMapping.Add(extcurrency, extipoint);
-            ExternalCurrencyMapping.Add(extipoint, extcurrency);
+            CurrencyMapping.Add(mileLioCurrency, externalCurrency);
+            ExternalCurrencyMapping.Add(externalCurrency, mileLioCurrency);
         }
 
         /// <summary>
         /// Duplicate point-of-sale card codes keep their first external code in CardMapping. A
         /// duplicate external code makes the reverse Add throw.
         /// </summary>
-        private void AddExtCard(string extcard, string ipointcard)
+        private void AddExtCard(string mileLioCard, string externalCard)
         {
-            if (!CardMapping.ContainsKey(extcard))
+            if (!CardMapping.ContainsKey(mileLioCard))
             {
-                CardMapping.Add(extcard, ipointcard);
+                CardMapping.Add(mileLioCard, externalCard);
             }
 
-            ExternalCardMapping.Add(ipointcard, extcard);
+            ExternalCardMapping.Add(externalCard, mileLioCard);
         }
 
-        protected override void InitComponent(CreditValidatorConfig CreditValidatorConfig)
+        protected override void InitComponent(CreditValidatorConfig creditValidatorConfig)
         {
         }
 
