@@ -2,13 +2,9 @@ using IO.Swagger.Api;
 using IO.Swagger.Model;
 using MileLio.Commons.CreditValidations;
 using MileLio.Commons.Interfaces;
-using MileLio.CreditValidation.VelsaVel;
 using MileLio.Commons;
 using IO.Swagger.Client;
 using MileLio.Commons.Utils;
-using RestSharp;
-using RestSharp.Deserializers;
-using RestSharp.Serializers;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -54,7 +50,7 @@ namespace MileLio.CreditValidation.VelsaVel
         }
 
 
-        private bool HandleHostResultCodeFinancialRequest(int hostResultCode, System.Windows.UIElement main, string errorMsg = "")
+        private bool HandleHostResultCodeFinancialRequest(int hostResultCode, UIElement main, string errorMsg = "")
         {
             // The wait cursor is disposed on both paths, including the early approval return.
             using (var waitCursor = new WaitCursorHelper(main as FrameworkElement))
@@ -66,7 +62,7 @@ namespace MileLio.CreditValidation.VelsaVel
                     return true;
                 }
                 var text = string.Format("Codigo devuelto por el dispositivo: {0}\n", hostResultCode);
-                MessageHandler.ShowInformationMessage(main as System.Windows.Window, text + errorMsg, waitCursor);
+                MessageHandler.ShowInformationMessage(main as Window, text + errorMsg, waitCursor);
                 return false;
             }
         }
@@ -164,9 +160,7 @@ namespace MileLio.CreditValidation.VelsaVel
                 // ticket 0.
                 int.TryParse(validatorParams.NroTicketOriginal, out nroTicket);
                 body.OriginalTicketNumber = nroTicket;
-                var response = RestAPI.DoVoid(body);
-
-                return response;
+                return RestAPI.DoVoid(body);
             }
             catch (Exception ex)
             {
@@ -277,8 +271,7 @@ namespace MileLio.CreditValidation.VelsaVel
                 body.TransactionCurrencyCode = (BuyRequest.TransactionCurrencyCodeEnum)ConvertCurrencyCodeToVelsaVel(validatorParams.MileLioMonedaCode);
                 // The amount is rounded to 2 decimals using banker's rounding. For example, 10.125
                 // becomes 10.12 and 10.135 becomes 10.14.
-                var montoTruncado = System.Math.Round(validatorParams.Monto, 2, System.MidpointRounding.ToEven);
-                body.TransactionAmount = montoTruncado;
+                body.TransactionAmount = Math.Round(validatorParams.Monto, 2, MidpointRounding.ToEven);
                 body.TransactionInstallments = (int)validatorParams.Cuotas;
                 // This keeps only the text after the first '-' of the tax registry number. For
                 // example, "0001-1234" gives "1234". With no '-', IndexOf returns -1 and the whole
@@ -286,8 +279,7 @@ namespace MileLio.CreditValidation.VelsaVel
                 body.ReceiptNumber = CreditConfig.NroRegistroImpositivo.Substring(CreditConfig.NroRegistroImpositivo.IndexOf('-') + 1); //Formato xxxx-xxxx
                 body.TicketsToPrint = new List<BuyRequest.TicketsToPrintEnum>() { BuyRequest.TicketsToPrintEnum.Merchant, BuyRequest.TicketsToPrintEnum.Customer };
 
-                var response = RestAPI.DoBuy(body);
-                return response;
+                return RestAPI.DoBuy(body);
             }
             catch (Exception ex)
             {
@@ -300,7 +292,7 @@ namespace MileLio.CreditValidation.VelsaVel
                     CheckCurrencyMappingMessage(validatorParams.MileLioMonedaCode);
                 }
 
-                System.Console.WriteLine("[VELSAVEL ERROR] " + ex.Message);
+                Console.WriteLine("[VELSAVEL ERROR] " + ex.Message);
                 throw ex;
             }
 
@@ -577,17 +569,16 @@ namespace MileLio.CreditValidation.VelsaVel
 
                 return response;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Any exception is turned into a ResultCode 999 response, which ReadCard treats as
                 // a failure. The pending read is cancelled and confirmed first.
                 ConnectionTimeoutGetCard();
-                GetCardResponse get = new GetCardResponse
+                return new GetCardResponse
                 {
                     ResultCode = 999,
                     ResultMessage = "Max time lapse to process the incomming request was reached.Please, try again faster!"
                 };
-                return get;
             }
         }
 
@@ -675,9 +666,7 @@ namespace MileLio.CreditValidation.VelsaVel
         {
             var body = new ConfirmTransactionRequest();
             body.TransactionRequestType = ConfirmTransactionRequest.TransactionRequestTypeEnum.ConfirmTransaction;
-
-            var response = RestAPI.ConfirmTransaction(body);
-            return response;
+            return RestAPI.ConfirmTransaction(body);
         }
 
 
@@ -798,7 +787,7 @@ namespace MileLio.CreditValidation.VelsaVel
         /// </summary>
         public static CreditValidatorBehaviour GetCreditValidatorBehaviour(string[] parametros)
         {
-            var cvb = new CreditValidatorBehaviour
+            return new CreditValidatorBehaviour
             {
                 AllowReprintAnyTransaction = false,
                 AutomaticSelfPrintTransactions = true,
@@ -806,7 +795,6 @@ namespace MileLio.CreditValidation.VelsaVel
                 ImplementsReadCard = true,
                 RequiresPOSCode = true
             };
-            return cvb;
         }
     }
 }
